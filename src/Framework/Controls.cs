@@ -1,0 +1,188 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Util;
+namespace torrelio
+{
+    /// <summary>
+    /// グループ単位で表示を切り替える部品
+    /// </summary>
+    public interface IBaseControl
+    {
+        string GroupId { get; set; }
+    }
+
+    public class BaseTextBox : TextBox, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public bool AlignManualMode { get; set; }
+        public bool AlwaysValidateMode { get; set; }
+        public bool AutoDefaultMode { get; set; }
+        public bool AutoForwardMode { get; set; }
+        public bool BackColorKeepFlg { get; set; }
+        public bool ByteMode { get; set; }
+        public Control ChildObject { get; set; }
+        public string ChildValue { get; set; }
+        public object CodeFieldsMap { get; set; }
+        public bool CodeHintMode { get; set; }
+        public string CodeKbn { get; set; }
+        public bool CustomInputCheck { get; set; }
+        public string DefaultValue { get; set; }
+        public bool EnterKeyFlg { get; set; }
+        public bool EnterValidateMode { get; set; }
+        public bool ExceptChanged { get; set; }
+        public bool ImeManualMode { get; set; }
+        public bool IsDynamic { get; set; }
+        public int KeepBackColor { get; set; }
+        public bool LockReadOnlyMode { get; set; }
+        public int MaxValue { get; set; }
+        public int MinValue { get; set; }
+        public Control NameObject { get; set; }
+        public BaseTextBox ParentCode { get; set; }
+        public bool ParentConnectMode { get; set; }
+        public string Prefix { get; set; }
+        public string SearchId { get; set; }
+        public bool SearchMode { get; set; }
+        public bool StaticMode { get; set; }
+        public ControlUtil.TextKinds TextKind { get; set; }
+        public bool ToUpper { get; set; }
+
+        public bool isDate
+        {
+            get { return (TextKind & ControlUtil.TextKinds.SLASH) != 0; }
+        }
+
+        /// <summary>
+        /// 編集を除いた値（日付は yyyyMMdd、数値はカンマなし）
+        /// </summary>
+        public string Value
+        {
+            get
+            {
+                if (isDate || (TextKind & ControlUtil.TextKinds.ZEROCTRL) != 0)
+                {
+                    return Text.Replace("/", "").Replace(",", "").Trim();
+                }
+                return Text;
+            }
+            set
+            {
+                string text = value ?? "";
+                decimal num;
+                if (isDate && text.Length == 8)
+                {
+                    text = text.Insert(6, "/").Insert(4, "/");
+                }
+                else if ((TextKind & ControlUtil.TextKinds.ZEROCTRL) != 0 && decimal.TryParse(text, out num))
+                {
+                    text = num.ToString("#,##0.##");
+                }
+                Text = text;
+            }
+        }
+    }
+
+    public class BaseLabel : Label, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public bool IsDynamic { get; set; }
+        public int MaxLength { get; set; }
+        public string Prefix { get; set; }
+        public ControlUtil.TextKinds TextKind { get; set; }
+
+        public string Value
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+    }
+
+    public class BaseButton : Button, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public bool NoCheckFlg { get; set; }
+    }
+
+    /// <summary>
+    /// LinkObject の検索画面を開くボタン
+    /// </summary>
+    public class SearchButton : Button, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public BaseTextBox LinkObject { get; set; }
+    }
+
+    /// <summary>
+    /// カレンダーで選んだ日付を LinkControl に入れるボタン
+    /// </summary>
+    public class CalendarButton : Button, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public Control LinkControl { get; set; }
+        public Control LinkObject { get; set; }
+    }
+
+    /// <summary>
+    /// LinkObject の区分のコード一覧から選ぶボタン
+    /// </summary>
+    public class CodeListButton : Button, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public string CodeKbn { get; set; }
+        public BaseTextBox LinkObject { get; set; }
+        public BaseTextBox ParentCode { get; set; }
+    }
+
+    public class BaseCheckBox : CheckBox, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public bool BackColorKeepFlg { get; set; }
+        public int KeepBackColor { get; set; }
+    }
+
+    /// <summary>
+    /// CodeKbn の一覧（名称マスタの区分、または m_tanto）を選ぶコンボボックス
+    /// </summary>
+    public class BaseComboBox : ComboBox, IBaseControl
+    {
+        public string GroupId { get; set; }
+        public bool BackColorKeepFlg { get; set; }
+        public bool ChangeEventMode { get; set; }
+        public bool CodeHintMode { get; set; }
+        public string CodeKbn { get; set; }
+        public bool ExceptChanged { get; set; }
+        public bool IsDynamic { get; set; }
+        public int KeepBackColor { get; set; }
+        public Control NameObject { get; set; }
+        public Control ParentCode { get; set; }
+        public string SearchId { get; set; }
+        public bool SearchMode { get; set; }
+        public bool StaticMode { get; set; }
+        public bool StrictMode { get; set; }
+
+        /// <summary>
+        /// 選択中のコード
+        /// </summary>
+        public string Value
+        {
+            get { return SelectedValue == null ? "" : SelectedValue.ToString(); }
+            set
+            {
+                if (string.IsNullOrEmpty(value) || DataSource == null)
+                {
+                    SelectedIndex = -1;
+                }
+                else
+                {
+                    SelectedValue = value;
+                }
+            }
+        }
+    }
+
+    public class BaseGroupBox : GroupBox, IBaseControl
+    {
+        public string GroupId { get; set; }
+    }
+}

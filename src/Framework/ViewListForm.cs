@@ -1,0 +1,82 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 一覧画面の枠：上に検索条件（splitContainer1.Panel1）、一覧 grdList、合計欄（splitContainer2.Panel2）、下にファンクションキー
+    /// </summary>
+    public class ViewListForm : BaseSearchForm
+    {
+        protected Panel pnlfooter;
+        protected BaseButton btnF01;
+        protected BaseButton btnF05;
+        protected BaseButton btnF06;
+        protected BaseButton btnF09;
+        protected BaseButton btnF10;
+        protected BaseButton btnF12;
+        protected SplitContainer splitContainer1;
+        protected SplitContainer splitContainer2;
+        protected BaseGrid grdList;
+
+        public ViewListLogic logic;
+
+        public ViewListForm()
+        {
+            ClientSize = new Size(1184, 662);
+
+            grdList = new BaseGrid();
+            grdList.Name = "grdList";
+            grdList.Dock = DockStyle.Fill;
+
+            splitContainer2 = new SplitContainer();
+            splitContainer2.Name = "splitContainer2";
+            splitContainer2.Dock = DockStyle.Fill;
+            splitContainer2.Orientation = Orientation.Horizontal;
+            splitContainer2.FixedPanel = FixedPanel.Panel2;
+            splitContainer2.Panel1.Controls.Add(grdList);
+
+            splitContainer1 = new SplitContainer();
+            splitContainer1.Name = "splitContainer1";
+            splitContainer1.Dock = DockStyle.Fill;
+            splitContainer1.Orientation = Orientation.Horizontal;
+            splitContainer1.FixedPanel = FixedPanel.Panel1;
+            splitContainer1.Panel2.Controls.Add(splitContainer2);
+
+            pnlfooter = new Panel();
+            pnlfooter.Name = "pnlfooter";
+            pnlfooter.Dock = DockStyle.Bottom;
+            pnlfooter.Height = 30;
+            btnF01 = addFooterButton("btnF01", "F1:検索", 5);
+            btnF05 = addFooterButton("btnF05", "F5:詳細", 515);
+            btnF06 = addFooterButton("btnF06", "F6:クリア", 615);
+            btnF09 = addFooterButton("btnF09", "F9:全選択", 855);
+            btnF10 = addFooterButton("btnF10", "F10:全解除", 955);
+            btnF12 = addFooterButton("btnF12", "F12:閉じる", 1080);
+
+            Controls.Add(splitContainer1);
+            Controls.Add(pnlfooter);
+            splitContainer1.SplitterDistance = 85;
+            splitContainer2.SplitterDistance = splitContainer2.Height - 40;
+
+            btnF01.Click += delegate { run(delegate { logic.search(true); }); };
+            btnF05.Click += delegate { run(logic.openView); };
+            btnF06.Click += delegate { run(logic.clearCondition); };
+            btnF09.Click += delegate { run(delegate { logic.checkAll(true); }); };
+            btnF10.Click += delegate { run(delegate { logic.checkAll(false); }); };
+            btnF12.Click += delegate { Close(); };
+        }
+
+        private BaseButton addFooterButton(string name, string text, int x)
+        {
+            BaseButton button = new BaseButton();
+            button.Name = name;
+            button.Text = text;
+            button.Location = new Point(x, 0);
+            button.Size = new Size(100, 30);
+            button.TabStop = false;
+            pnlfooter.Controls.Add(button);
+            return button;
+        }
+    }
+}
