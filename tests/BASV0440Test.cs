@@ -117,5 +117,38 @@ namespace Tests
                 form.Close();
             });
         }
+    
+        [Fact]
+        public void chosenLineOpensItsOrder()
+        {
+            BASV0440 form = Ui.open<BASV0440>();
+            List<string> lines = null;
+            string header = null;
+            Ui.answers.Enqueue(dialog =>
+            {
+                BASV0220 view = (BASV0220)dialog;
+                header = view.getControl("den_no").Text + " " + view.getControl("sir_nm").Text + " " + view.getControl("zeikomi_gaku").Text;
+                lines = ((BaseGrid)view.getControl("grdList")).Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["row_no"].Value + ":" + r.Cells["hin_cd"].Value + ":" + r.Cells["hacyu_zan"].Value).ToList();
+                view.Close();
+            });
+            Ui.run(() =>
+            {
+                BaseGrid grid = get<BaseGrid>(form, "grdList");
+                // 100002-2 の行を選んでダブルクリック
+                grid.CurrentCell = grid.Rows[2].Cells["den_no"];
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 2) });
+                Assert.Equal("100002 大阪物産 8,140", header);
+                Assert.Equal(new[] { "1:H002:0.00", "2:H003:6.00" }, lines);
+
+                // 行が無ければ F5 でも開かない
+                get<BaseTextBox>(form, "sir_cd").Value = "S999";
+                pressKey(form, Keys.F1);
+                lines = null;
+                pressKey(form, Keys.F5);
+                Assert.Null(lines);
+                form.Close();
+            });
+        }
     }
 }

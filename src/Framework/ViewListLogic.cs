@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
@@ -22,7 +21,7 @@ namespace torrelio
         // 画面ごとのセッション（SQL の bind 変数になる）
         private Hashtable session = new Hashtable();
 
-        private XmlDocument def;
+        private ScreenDef def;
 
         private NpgsqlConnection tranConn;
 
@@ -77,12 +76,8 @@ namespace torrelio
         /// </summary>
         private void init()
         {
-            def = new XmlDocument();
-            using (Stream stream = typeof(ViewListLogic).Assembly.GetManifestResourceStream("def." + thisProgramId + ".xml"))
-            {
-                def.Load(stream);
-            }
-            foreach (XmlElement list in def.SelectNodes("/screen/list"))
+            def = new ScreenDef(thisProgramId);
+            foreach (XmlElement list in def.getLists())
             {
                 BaseGrid grid = (BaseGrid)thisForm.getControl(list.GetAttribute("id"));
                 grid.setColumns(list.SelectNodes("column"));
@@ -322,7 +317,7 @@ namespace torrelio
             try
             {
                 prepareSearch();
-                foreach (XmlElement list in def.SelectNodes("/screen/list"))
+                foreach (XmlElement list in def.getLists())
                 {
                     loadList(list);
                 }
@@ -489,13 +484,8 @@ namespace torrelio
 
         private string getScript(string scriptId)
         {
-            XmlNode node = def.SelectSingleNode("/screen/script[@id='" + scriptId + "']");
-            if (node == null)
-            {
-                throw new ApplicationException("SQL がありません：" + scriptId);
-            }
             // {{名前}} はコードが組み立てた条件（語は bind 変数になる）
-            return Regex.Replace(node.InnerText, @"\{\{(\w+)\}\}", m => getSessionString(m.Groups[1].Value));
+            return Regex.Replace(def.getScript(scriptId), @"\{\{(\w+)\}\}", m => getSessionString(m.Groups[1].Value));
         }
 
         private object getBindValue(string name)
