@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using torrelio;
 using Xunit;
@@ -12,45 +11,30 @@ namespace Tests
     /// </summary>
     public class BASV0440Test
     {
-        private static T get<T>(Form form, string name) where T : Control
-        {
-            return (T)((BaseForm)form).getControl(name);
-        }
-
-        private static List<string> keys(BaseGrid grid)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["den_no"].Value + "-" + r.Cells["row_no"].Value).ToList();
-        }
-
-        private static void pressKey(Form form, Keys key)
-        {
-            typeof(BaseForm).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(key) });
-        }
-
         [Fact]
         public void openShowsOpenLinesWithSettings()
         {
             BASV0440 form = Ui.open<BASV0440>();
             Ui.run(() =>
             {
-                BaseGrid grid = get<BaseGrid>(form, "grdList");
-                Assert.Equal(new[] { "100001-1", "100001-2", "100002-2", "100003-1" }, keys(grid));
+                BaseGrid grid = Ui.get<BaseGrid>(form, "grdList");
+                Assert.Equal(new[] { "100001-1", "100001-2", "100002-2", "100003-1" }, Ui.keys(grid));
                 // 見本の文字は消え、営業所はログイン担当者の営業所
-                Assert.Equal("", get<BaseTextBox>(form, "den_no").Text);
-                Assert.Equal("001", get<BaseTextBox>(form, "eig_cd").Value);
-                Assert.Equal("21,500", get<BaseTextBox>(form, "total_gaku").Text);
+                Assert.Equal("", Ui.get<BaseTextBox>(form, "den_no").Text);
+                Assert.Equal("001", Ui.get<BaseTextBox>(form, "eig_cd").Value);
+                Assert.Equal("21,500", Ui.get<BaseTextBox>(form, "total_gaku").Text);
                 // 設定どおりのグループと列
-                Assert.True(get<BaseTextBox>(form, "cat_cd").Visible);
-                Assert.True(get<BaseTextBox>(form, "kanri_no").Visible);
-                Assert.False(get<BaseTextBox>(form, "tok_cd").Visible);
+                Assert.True(Ui.get<BaseTextBox>(form, "cat_cd").Visible);
+                Assert.True(Ui.get<BaseTextBox>(form, "kanri_no").Visible);
+                Assert.False(Ui.get<BaseTextBox>(form, "tok_cd").Visible);
                 Assert.False(grid.Columns["kingaku"].Visible);
                 Assert.False(grid.Columns["tok_nm"].Visible);
                 Assert.True(grid.Columns["sel_flg"].Visible);
                 Assert.Equal(100, grid.Columns["hin_cd"].Width);
                 Assert.Equal("f2", grid.Columns["tanka"].DefaultCellStyle.Format);
                 Assert.Equal("ロット", grid.Columns["hosoku3"].HeaderText);
-                Assert.True(get<Button>(form, "btnF03").Visible);
-                Assert.True(get<Button>(form, "btnF04").Visible);
+                Assert.True(Ui.get<Button>(form, "btnF03").Visible);
+                Assert.True(Ui.get<Button>(form, "btnF04").Visible);
                 form.Close();
             });
         }
@@ -61,43 +45,43 @@ namespace Tests
             BASV0440 form = Ui.open<BASV0440>();
             Ui.run(() =>
             {
-                BaseGrid grid = get<BaseGrid>(form, "grdList");
+                BaseGrid grid = Ui.get<BaseGrid>(form, "grdList");
                 // 条件欄の Enter で検索（dken-v0440 が 0 でない）
-                BaseTextBox sirCd = get<BaseTextBox>(form, "sir_cd");
+                BaseTextBox sirCd = Ui.get<BaseTextBox>(form, "sir_cd");
                 sirCd.Value = "S001";
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sirCd, new object[] { new KeyEventArgs(Keys.Enter) });
-                Assert.Equal(new[] { "100001-1", "100001-2", "100003-1" }, keys(grid));
-                Assert.Equal("16,500", get<BaseTextBox>(form, "total_gaku").Text);
+                Ui.pressKey(sirCd, Keys.Enter);
+                Assert.Equal(new[] { "100001-1", "100001-2", "100003-1" }, Ui.keys(grid));
+                Assert.Equal("16,500", Ui.get<BaseTextBox>(form, "total_gaku").Text);
                 Assert.Equal("16500", form.logic.getFieldString("kingaku"));
 
                 // 語ごとの品名（かな・全角の違いは無視）と日付の範囲
-                pressKey(form, Keys.F6);
-                get<BaseTextBox>(form, "hin_nm").Value = "くっきー　詰合";
-                get<BaseTextBox>(form, "syori_ymd_fr").Text = "2024/11/05";
-                pressKey(form, Keys.F1);
-                Assert.Equal(new[] { "100002-2", "100003-1" }, keys(grid));
-                get<BaseTextBox>(form, "hin_nm").Value = "クッキー ボール";
-                pressKey(form, Keys.F1);
-                Assert.Empty(keys(grid));
+                Ui.pressKey(form, Keys.F6);
+                Ui.get<BaseTextBox>(form, "hin_nm").Value = "くっきー　詰合";
+                Ui.get<BaseTextBox>(form, "syori_ymd_fr").Text = "2024/11/05";
+                Ui.pressKey(form, Keys.F1);
+                Assert.Equal(new[] { "100002-2", "100003-1" }, Ui.keys(grid));
+                Ui.get<BaseTextBox>(form, "hin_nm").Value = "クッキー ボール";
+                Ui.pressKey(form, Keys.F1);
+                Assert.Empty(Ui.keys(grid));
 
                 // 全てで入荷済みの行も灰色で出る。過ぎた納期は赤（クリアで営業所の条件も外れる）
-                pressKey(form, Keys.F6);
-                get<RadioButton>(form, "rdo_all").Checked = true;
-                Assert.Equal(new[] { "100001-1", "100001-2", "100002-1", "100002-2", "100003-1", "100004-1" }, keys(grid));
-                Assert.Equal("25,100", get<BaseTextBox>(form, "total_gaku").Text);
+                Ui.pressKey(form, Keys.F6);
+                Ui.get<RadioButton>(form, "rdo_all").Checked = true;
+                Assert.Equal(new[] { "100001-1", "100001-2", "100002-1", "100002-2", "100003-1", "100004-1" }, Ui.keys(grid));
+                Assert.Equal("25,100", Ui.get<BaseTextBox>(form, "total_gaku").Text);
                 Assert.Equal(GlobalInf.getSystemColor("gray"), grid.Rows[2].Cells["hin_nm"].Style.BackColor);
                 Assert.Equal(GlobalInf.getSystemColor("red"), grid.Rows[1].Cells["nonyu_ymd"].Style.BackColor);
                 Assert.True(grid.Rows[1].Cells["hin_nm"].Style.BackColor.IsEmpty);
                 Assert.True(grid.Rows[0].Cells["nonyu_ymd"].Style.BackColor.IsEmpty);
 
                 // 直送だけ
-                get<RadioButton>(form, "rdo_cyokus_ari").Checked = true;
-                Assert.Equal(new[] { "100002-1", "100002-2" }, keys(grid));
+                Ui.get<RadioButton>(form, "rdo_cyokus_ari").Checked = true;
+                Assert.Equal(new[] { "100002-1", "100002-2" }, Ui.keys(grid));
 
                 // F9/F10 で全行のチェック
-                pressKey(form, Keys.F9);
+                Ui.pressKey(form, Keys.F9);
                 Assert.Equal(2, form.logic.getListFieldCheckedValues("grdList", new[] { "den_no" }).Count);
-                pressKey(form, Keys.F10);
+                Ui.pressKey(form, Keys.F10);
                 Assert.Empty(form.logic.getListFieldCheckedValues("grdList", new[] { "den_no" }));
                 form.Close();
             });
@@ -109,10 +93,10 @@ namespace Tests
             BASV0440 form = Ui.open<BASV0440>();
             Ui.run(() =>
             {
-                get<BaseTextBox>(form, "nonyu_ymd_to").Text = "2024/13/45";
-                get<BaseTextBox>(form, "sir_cd").Value = "S002";
-                get<Button>(form, "btnF01").PerformClick();
-                Assert.Equal(4, get<BaseGrid>(form, "grdList").Rows.Count);
+                Ui.get<BaseTextBox>(form, "nonyu_ymd_to").Text = "2024/13/45";
+                Ui.get<BaseTextBox>(form, "sir_cd").Value = "S002";
+                Ui.get<Button>(form, "btnF01").PerformClick();
+                Assert.Equal(4, Ui.get<BaseGrid>(form, "grdList").Rows.Count);
                 Assert.Equal(new[] { "HMSVCOMN_03" }, Ui.messages);
                 form.Close();
             });
@@ -134,18 +118,18 @@ namespace Tests
             });
             Ui.run(() =>
             {
-                BaseGrid grid = get<BaseGrid>(form, "grdList");
+                BaseGrid grid = Ui.get<BaseGrid>(form, "grdList");
                 // 100002-2 の行を選んでダブルクリック
                 grid.CurrentCell = grid.Rows[2].Cells["den_no"];
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 2) });
+                Ui.raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(2, 2));
                 Assert.Equal("100002 大阪物産 8,140", header);
                 Assert.Equal(new[] { "1:H002:0.00", "2:H003:6.00" }, lines);
 
                 // 行が無ければ F5 でも開かない
-                get<BaseTextBox>(form, "sir_cd").Value = "S999";
-                pressKey(form, Keys.F1);
+                Ui.get<BaseTextBox>(form, "sir_cd").Value = "S999";
+                Ui.pressKey(form, Keys.F1);
                 lines = null;
-                pressKey(form, Keys.F5);
+                Ui.pressKey(form, Keys.F5);
                 Assert.Null(lines);
                 form.Close();
             });

@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Npgsql;
 using torrelio;
+
+// 画面は1本の UI スレッドで順に動かす
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
@@ -98,14 +102,44 @@ namespace Tests
             return form;
         }
 
+        public static T get<T>(Form form, string name) where T : Control
+        {
+            return (T)((BaseForm)form).getControl(name);
+        }
+
+        /// <summary>
+        /// 一覧の行（発注№-行）
+        /// </summary>
+        public static List<string> keys(BaseGrid grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["den_no"].Value + "-" + r.Cells["row_no"].Value).ToList();
+        }
+
+        /// <summary>
+        /// 部品の protected な On～ を呼んでイベントを起こす（キー操作、ダブルクリック、項目を離れる）
+        /// </summary>
+        public static void raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        public static void pressKey(Control control, Keys key)
+        {
+            raise(control, "OnKeyDown", new KeyEventArgs(key));
+        }
+
         /// <summary>
         /// データベースを初期データに戻す
         /// </summary>
         public static void resetDatabase()
         {
-            string seed = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../db/seed.sql"));
+            execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../db/seed.sql")));
+        }
+
+        public static void execute(string sql)
+        {
             using (NpgsqlConnection conn = DbUtil.getConnection())
-            using (NpgsqlCommand cmd = new NpgsqlCommand(seed, conn))
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn))
             {
                 cmd.ExecuteNonQuery();
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -81,6 +82,23 @@ namespace torrelio
                 Text = text;
             }
         }
+
+        /// <summary>
+        /// コードの名称を NameObject に出す（無いコードは空）
+        /// </summary>
+        public void showName()
+        {
+            if (!string.IsNullOrEmpty(CodeKbn) && NameObject != null)
+            {
+                NameObject.Text = Value.Length == 0 ? "" : CodeUtil.getCodeName(CodeKbn, Value);
+            }
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            showName();
+            base.OnValidated(e);
+        }
     }
 
     public class BaseLabel : Label, IBaseControl
@@ -121,6 +139,78 @@ namespace torrelio
         public string GroupId { get; set; }
         public Control LinkControl { get; set; }
         public Control LinkObject { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            BaseTextBox field = (BaseTextBox)LinkControl;
+            MonthCalendar calendar = new MonthCalendar();
+            calendar.MaxSelectionCount = 1;
+            DateTime date;
+            if (DateTime.TryParseExact(field.Value, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out date))
+            {
+                calendar.SetDate(date);
+            }
+            Form popup = ListPopup.create("カレンダー", calendar);
+            calendar.DateSelected += delegate { popup.DialogResult = DialogResult.OK; };
+            if (popup.ShowDialog(FindForm()) == DialogResult.OK)
+            {
+                field.Value = calendar.SelectionStart.ToString("yyyyMMdd");
+            }
+        }
+    }
+
+    /// <summary>
+    /// コード一覧・カレンダーを出す小さなダイアログ
+    /// </summary>
+    public static class ListPopup
+    {
+        public static Form create(string title, Control content)
+        {
+            BaseForm popup = new BaseForm();
+            popup.Text = title;
+            popup.FormBorderStyle = FormBorderStyle.FixedDialog;
+            popup.StartPosition = FormStartPosition.CenterParent;
+            popup.MinimizeBox = false;
+            popup.MaximizeBox = false;
+            if (content is MonthCalendar)
+            {
+                content.Size = ((MonthCalendar)content).SingleMonthSize;
+                popup.ClientSize = content.Size;
+            }
+            else
+            {
+                content.Dock = DockStyle.Fill;
+                popup.ClientSize = new Size(260, 300);
+            }
+            popup.Controls.Add(content);
+            return popup;
+        }
+    }
+
+    /// <summary>
+    /// コード一覧の1件
+    /// </summary>
+    public class CodeItem
+    {
+        public string code { get; set; }
+        public string name { get; set; }
+
+        public override string ToString()
+        {
+            return code + " " + name;
+        }
+
+        public static CodeItem[] getItems(string kbn, string parentCd)
+        {
+            ArrayList rows = CodeUtil.getList(kbn, parentCd);
+            CodeItem[] items = new CodeItem[rows.Count];
+            for (int i = 0; i < rows.Count; i++)
+            {
+                items[i] = new CodeItem { code = DbUtil.getDbString(((Hashtable)rows[i])["code"]), name = DbUtil.getDbString(((Hashtable)rows[i])["name"]) };
+            }
+            return items;
+        }
     }
 
     /// <summary>
@@ -132,6 +222,32 @@ namespace torrelio
         public string CodeKbn { get; set; }
         public BaseTextBox LinkObject { get; set; }
         public BaseTextBox ParentCode { get; set; }
+
+        /// <summary>
+        /// LinkObject の区分のコード一覧（ParentConnectMode なら ParentCode の値の下だけ）から選ぶ
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            string parentCd = LinkObject.ParentConnectMode && LinkObject.ParentCode != null ? LinkObject.ParentCode.Value : "";
+            ListBox list = new ListBox();
+            list.Name = "codeList";
+            list.Items.AddRange(CodeItem.getItems(LinkObject.CodeKbn, parentCd));
+            Form popup = ListPopup.create("コード一覧", list);
+            list.DoubleClick += delegate { popup.DialogResult = DialogResult.OK; };
+            list.KeyDown += delegate (object sender, KeyEventArgs ke)
+            {
+                if (ke.KeyCode == Keys.Enter)
+                {
+                    popup.DialogResult = DialogResult.OK;
+                }
+            };
+            if (popup.ShowDialog(FindForm()) == DialogResult.OK && list.SelectedItem != null)
+            {
+                LinkObject.Value = ((CodeItem)list.SelectedItem).code;
+                LinkObject.showName();
+            }
+        }
     }
 
     public class BaseCheckBox : CheckBox, IBaseControl
@@ -160,6 +276,19 @@ namespace torrelio
         public bool SearchMode { get; set; }
         public bool StaticMode { get; set; }
         public bool StrictMode { get; set; }
+
+        /// <summary>
+        /// CodeKbn の一覧を入れる（先頭は空）
+        /// </summary>
+        public void loadItems()
+        {
+            ArrayList items = new ArrayList();
+            items.Add(new CodeItem { code = "", name = "" });
+            items.AddRange(CodeItem.getItems(CodeKbn, ""));
+            DisplayMember = "name";
+            ValueMember = "code";
+            DataSource = items;
+        }
 
         /// <summary>
         /// 選択中のコード

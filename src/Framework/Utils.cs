@@ -132,6 +132,46 @@ namespace torrelio
         {
             return getValue(kbn, code, "name");
         }
+
+        /// <summary>
+        /// コード一覧（code, name）：m_tanto は担当者、TAN.EIGYOU はログイン営業所の担当者、ほかは名称マスタの区分（parentCd があればその下だけ）
+        /// </summary>
+        public static ArrayList getList(string kbn, string parentCd)
+        {
+            Hashtable values = new Hashtable();
+            values["kbn"] = kbn;
+            values["parent_cd"] = parentCd ?? "";
+            values["eig_cd"] = GlobalInf.getLoginString("login_eig_cd");
+            string sql;
+            if ("m_tanto".Equals(kbn))
+            {
+                sql = "SELECT tan_cd AS code, tan_nm AS name FROM m_tanto ORDER BY tan_cd";
+            }
+            else if ("TAN.EIGYOU".Equals(kbn))
+            {
+                sql = "SELECT tan_cd AS code, tan_nm AS name FROM m_tanto WHERE eig_cd = @eig_cd ORDER BY tan_cd";
+            }
+            else
+            {
+                sql = "SELECT code, name FROM m_code WHERE kbn = @kbn AND (@parent_cd = '' OR parent_cd = @parent_cd) ORDER BY code";
+            }
+            return DbUtil.selectList(sql, values);
+        }
+
+        /// <summary>
+        /// コードの名称（無いコードは空）
+        /// </summary>
+        public static string getCodeName(string kbn, string code)
+        {
+            foreach (Hashtable row in getList(kbn, ""))
+            {
+                if (DbUtil.getDbString(row["code"]).Equals(code))
+                {
+                    return DbUtil.getDbString(row["name"]);
+                }
+            }
+            return "";
+        }
     }
 
     /// <summary>

@@ -89,7 +89,28 @@ namespace torrelio
                     }
                 };
             }
+            foreach (Control field in getFields(thisForm))
+            {
+                if (field is BaseComboBox && !string.IsNullOrEmpty(((BaseComboBox)field).CodeKbn))
+                {
+                    ((BaseComboBox)field).loadItems();
+                }
+            }
             clearFields(thisForm);
+            foreach (SearchButton button in getSearchButtons(thisForm))
+            {
+                button.Click += delegate
+                {
+                    thisForm.run(delegate
+                    {
+                        Form searchForm = (Form)getSearchForm(button.LinkObject.SearchId);
+                        if (searchForm != null)
+                        {
+                            showModal(searchForm);
+                        }
+                    });
+                };
+            }
             foreach (Control field in getFields(getConditionPanel()))
             {
                 field.KeyDown += delegate (object sender, KeyEventArgs e)
@@ -126,6 +147,20 @@ namespace torrelio
                 fields.AddRange(getFields(c));
             }
             return fields;
+        }
+
+        private static List<SearchButton> getSearchButtons(Control parent)
+        {
+            List<SearchButton> buttons = new List<SearchButton>();
+            foreach (Control c in parent.Controls)
+            {
+                if (c is SearchButton)
+                {
+                    buttons.Add((SearchButton)c);
+                }
+                buttons.AddRange(getSearchButtons(c));
+            }
+            return buttons;
         }
 
         private static void clearFields(Control parent)
@@ -171,6 +206,7 @@ namespace torrelio
             if (c is BaseTextBox)
             {
                 ((BaseTextBox)c).Value = value;
+                ((BaseTextBox)c).showName();
             }
             else if (c is BaseComboBox)
             {
