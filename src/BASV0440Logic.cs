@@ -677,9 +677,7 @@ namespace torrelio
                     setCellValue(oSheet, rowNo, 7, DbUtil.getDbStringNoTrim(data["hacyu_su"]));
                     setCellValue(oSheet, rowNo, 8, DbUtil.getDbStringNoTrim(data["kingaku"]), true);
                     setCellString(oSheet, rowNo, 9, DbUtil.getDbStringNoTrim(data["nonyu_ymd"]));
-                    // The remaining-quantity column reads haccyu_suryo, a key different from the
-                    // hacyu_zan the grid uses.
-                    setCellValue(oSheet, rowNo, 10, DbUtil.getDbStringNoTrim(data["haccyu_suryo"]));
+                    setCellValue(oSheet, rowNo, 10, DbUtil.getDbStringNoTrim(data["hacyu_zan"]));
                     setCellString(oSheet, rowNo, 11, DbUtil.getDbStringNoTrim(data["syubetsu"]));
                     // Every row gets the same total taken from the screen's kingaku field, not a
                     // per-row value.

@@ -102,6 +102,18 @@ namespace Tests
             return form;
         }
 
+        /// <summary>
+        /// 次に出るファイルダイアログにファイル名を入れて保存・開く（Mono のダイアログ）
+        /// </summary>
+        public static void answerFile(string path)
+        {
+            answers.Enqueue(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
         public static T get<T>(Form form, string name) where T : Control
         {
             return (T)((BaseForm)form).getControl(name);

@@ -30,7 +30,7 @@ namespace torrelio
                     sheet.Cell(1, colNo).Value = grid.Columns[field].HeaderText;
                     foreach (DataGridViewRow row in grid.Rows)
                     {
-                        sheet.Cell(row.Index + 2, colNo).Value = row.Cells[field].Value;
+                        sheet.Cell(row.Index + 2, colNo).Value = grid.getCellString(row.Cells[field].Value);
                     }
                 }
                 sheet.ColumnsUsed().AdjustToContents();
