@@ -94,6 +94,7 @@ CREATE TABLE t_hacyu_h (
     tok_hacyu_no varchar(20) NOT NULL DEFAULT '',
     prc_sts varchar(3) NOT NULL DEFAULT '',
     zeinuki_gaku numeric(12) NOT NULL DEFAULT 0,
+    kazei_gaku numeric(12) NOT NULL DEFAULT 0,
     zei_gaku numeric(12) NOT NULL DEFAULT 0,
     zeikomi_gaku numeric(12) NOT NULL DEFAULT 0,
     print_ymd varchar(8),
@@ -131,6 +132,26 @@ CREATE TABLE t_siire (
     kingaku numeric(12) NOT NULL,
     tan_cd varchar(10) NOT NULL DEFAULT '',
     FOREIGN KEY (den_no, row_no) REFERENCES t_hacyu_m
+);
+
+-- 発注取込の作業データ（s_id ごと）
+CREATE TABLE w_import_h (
+    s_id varchar(20) PRIMARY KEY,
+    sir_cd varchar(10) NOT NULL,
+    syori_ymd varchar(8) NOT NULL,
+    nyuka_yotei_ymd varchar(8) NOT NULL,
+    zeinuki_gaku numeric(12) NOT NULL
+);
+
+CREATE TABLE w_import_m (
+    s_id varchar(20) NOT NULL,
+    row_no integer NOT NULL,
+    hin_cd varchar(20) NOT NULL DEFAULT '',
+    hin_nm varchar(100) NOT NULL DEFAULT '',
+    hacyu_su numeric(12, 2) NOT NULL,
+    tanka numeric(12, 2) NOT NULL,
+    kingaku numeric(12) NOT NULL,
+    PRIMARY KEY (s_id, row_no)
 );
 
 -- 作業データのキー

@@ -1,5 +1,5 @@
 -- 初期データ：この画面のすべての機能を使える設定と、数件の発注（読み込むたびに入れ直す）
-TRUNCATE m_code, m_message, m_tanto, m_auth, m_sir, m_tok, m_hin, m_soko, t_hacyu_h, t_hacyu_m, t_siire RESTART IDENTITY CASCADE;
+TRUNCATE m_code, m_message, m_tanto, m_auth, m_sir, m_tok, m_hin, m_soko, t_hacyu_h, t_hacyu_m, t_siire, w_import_h, w_import_m RESTART IDENTITY CASCADE;
 
 -- 画面設定（区分 99）
 INSERT INTO m_code (kbn, code, name, koumoku2) VALUES
@@ -37,7 +37,8 @@ INSERT INTO m_code (kbn, code, name, koumoku2) VALUES
 ('99', 'cknr-v0440', '1', ''),    -- 管理番号の条件
 ('99', 'etan-v0440', '1', ''),    -- 営業担当
 ('99', 'uri-tankng', '0', ''),
-('99', 'sp-v0440-1', '1', '');    -- 品名を語ごとに検索
+('99', 'sp-v0440-1', '1', ''),    -- 品名を語ごとに検索
+('99', 'zei-rate', '10', '');     -- 消費税率（%）
 
 -- プログラム（区分 92）
 INSERT INTO m_code (kbn, code, name) VALUES ('92', 'BASV0440', '発注残照会');
@@ -96,11 +97,11 @@ INSERT INTO m_soko (soko_cd, soko_nm, scat_cd) VALUES
 ('02', '大阪倉庫', '2');
 
 -- 発注：未納・一部入荷・入荷済み・納期遅れ（納期遅れは過去の固定日、未納は今日より後）
-INSERT INTO t_hacyu_h (den_no, syori_ymd, sir_cd, tok_cd, c_tok_cd, cyokuso_kbn, eig_cd, tan_cd, nyu_tan_cd, eigyou_tan_cd, syubetsu, jucyu_no, tok_hacyu_no, prc_sts, zeinuki_gaku, zei_gaku, zeikomi_gaku) VALUES
-('100001', '20241101', 'S001', 'T001', '', '0', '001', '001', '002', '001', '通常', 'J0001', 'A-1001', '1', 14000, 1400, 15400),
-('100002', '20241110', 'S002', 'T002', 'T002', '1', '001', '002', '001', '002', '直送', 'J0002', 'B-2002', '2', 7400, 740, 8140),
-('100003', '20241201', 'S001', 'T001', '', '0', '001', '001', '001', '001', '通常', 'J0003', 'A-1003', '1', 2500, 250, 2750),
-('100004', '20241205', 'S003', 'T002', '', '0', '002', '003', '003', '003', '通常', 'J0004', 'C-3004', '1', 1200, 120, 1320);
+INSERT INTO t_hacyu_h (den_no, syori_ymd, sir_cd, tok_cd, c_tok_cd, cyokuso_kbn, eig_cd, tan_cd, nyu_tan_cd, eigyou_tan_cd, syubetsu, jucyu_no, tok_hacyu_no, prc_sts, zeinuki_gaku, kazei_gaku, zei_gaku, zeikomi_gaku) VALUES
+('100001', '20241101', 'S001', 'T001', '', '0', '001', '001', '002', '001', '通常', 'J0001', 'A-1001', '1', 14000, 14000, 1400, 15400),
+('100002', '20241110', 'S002', 'T002', 'T002', '1', '001', '002', '001', '002', '直送', 'J0002', 'B-2002', '2', 7400, 7400, 740, 8140),
+('100003', '20241201', 'S001', 'T001', '', '0', '001', '001', '001', '001', '通常', 'J0003', 'A-1003', '1', 2500, 2500, 250, 2750),
+('100004', '20241205', 'S003', 'T002', '', '0', '002', '003', '003', '003', '通常', 'J0004', 'C-3004', '1', 1200, 1200, 120, 1320);
 
 INSERT INTO t_hacyu_m (den_no, row_no, hin_cd, hin_nm, hacyu_su, tanka, kingaku, nonyu_ymd, ans_nonyu_ymd, soko_cd, kanri_no, hosoku3, biko1, biko2) VALUES
 ('100001', 1, 'H001', 'ボールペン 黒', 100, 80, 8000, to_char(current_date + 30, 'YYYYMMDD'), '', '01', 'K-01', 'L1', '店頭用', ''),

@@ -23,6 +23,9 @@ namespace Tests
         // 表示されたメッセージの ID（メッセージボックスの見出し）
         public static readonly List<string> messages = new List<string>();
 
+        // 応答したダイアログの型
+        public static readonly List<string> dialogs = new List<string>();
+
         // 次に出るダイアログへの応答（既定は OK）
         public static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
 
@@ -61,6 +64,7 @@ namespace Tests
                 return;
             }
             known.Add(dialog);
+            dialogs.Add(dialog.GetType().Name);
             if (dialog.GetType().Name.Contains("MessageBox"))
             {
                 messages.Add(dialog.Text);
@@ -95,6 +99,7 @@ namespace Tests
             run(() =>
             {
                 messages.Clear();
+                dialogs.Clear();
                 answers.Clear();
                 form = new T();
                 form.Show();
