@@ -40,8 +40,15 @@ INSERT INTO m_code (kbn, code, name, koumoku2) VALUES
 ('99', 'sp-v0440-1', '1', ''),    -- 品名を語ごとに検索
 ('99', 'zei-rate', '10', '');     -- 消費税率（%）
 
--- プログラム（区分 92）
-INSERT INTO m_code (kbn, code, name) VALUES ('92', 'BASV0440', '発注残照会');
+-- プログラム・帳票（区分 92、帳票の han_name は出力ファイル名）
+INSERT INTO m_code (kbn, code, name, han_name) VALUES
+('92', 'BASV0440', '発注残照会', ''),
+('92', 'HACYU01', '発注書', '発注書');
+
+-- 帳票出力設定（区分 16：koumoku1～4 帳票、koumoku6 種別、koumoku10 プリンタ名）
+INSERT INTO m_code (kbn, code, name, koumoku1) VALUES
+('16', '1', '発注書', 'HACYU01'),
+('16', '2', '発注書（控）', 'HACYU01:発注書（控）');
 
 -- 商品大分類（区分 14）・商品分類（区分 05、parent_cd が大分類）
 INSERT INTO m_code (kbn, code, name, parent_cd) VALUES

@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 version=$(ls /etc/postgresql | sort -n | tail -1)
-pg_ctlcluster "$version" main start 2>/dev/null || true
+pg_ctlcluster "$version" main start >/dev/null 2>&1 || true
 until pg_isready -q -h localhost; do sleep 1; done
 admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -q -tA -c \"$1\""; }
 [ "$(admin "SELECT 1 FROM pg_roles WHERE rolname = 'torrelio'")" = 1 ] || admin "CREATE ROLE torrelio LOGIN PASSWORD 'torrelio'"

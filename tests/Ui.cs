@@ -140,9 +140,19 @@ namespace Tests
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
+        /// <summary>
+        /// 画面ではファンクションキー（ProcessCmdKey）、部品では KeyDown
+        /// </summary>
         public static void pressKey(Control control, Keys key)
         {
-            raise(control, "OnKeyDown", new KeyEventArgs(key));
+            if (control is Form)
+            {
+                typeof(BaseForm).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new Message(), key });
+            }
+            else
+            {
+                raise(control, "OnKeyDown", new KeyEventArgs(key));
+            }
         }
 
         /// <summary>

@@ -36,11 +36,6 @@ namespace torrelio
         // 呼出元から渡される初期値
         public Hashtable initValues;
 
-        public BaseForm()
-        {
-            KeyPreview = true;
-        }
-
         public void doDispatch(params string[] paramAry)
         {
             if (Dispatch != null)
@@ -76,21 +71,22 @@ namespace torrelio
         }
 
         /// <summary>
-        /// F1～F12、Shift+F1/F2 で表示中のボタンを押す
+        /// F1～F12、Shift+F1/F2 で表示中のボタンを押す（どの項目にフォーカスがあっても）
         /// </summary>
-        protected override void OnKeyDown(KeyEventArgs e)
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12)
+            Keys key = keyData & Keys.KeyCode;
+            if (key >= Keys.F1 && key <= Keys.F12)
             {
-                string name = (e.Shift ? "btnSF" : "btnF") + (e.KeyCode - Keys.F1 + 1).ToString("00");
+                string name = ((keyData & Keys.Shift) != 0 ? "btnSF" : "btnF") + (key - Keys.F1 + 1).ToString("00");
                 Button button = getControl(name) as Button;
                 if (button != null && button.Visible && button.Enabled)
                 {
                     button.PerformClick();
-                    e.Handled = true;
+                    return true;
                 }
             }
-            base.OnKeyDown(e);
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 

@@ -277,6 +277,12 @@ namespace torrelio
         public bool StaticMode { get; set; }
         public bool StrictMode { get; set; }
 
+        public BaseComboBox()
+        {
+            // 一覧のコードだけを選ぶ
+            DropDownStyle = ComboBoxStyle.DropDownList;
+        }
+
         /// <summary>
         /// CodeKbn の一覧を入れる（先頭は空）
         /// </summary>
