@@ -154,7 +154,52 @@ CREATE TABLE w_import_m (
     PRIMARY KEY (s_id, row_no)
 );
 
+-- 仕入作成の作業データ（選んだ発注明細）
+CREATE TABLE w_sel (
+    s_id varchar(20) NOT NULL,
+    den_no varchar(10) NOT NULL,
+    row_no integer NOT NULL,
+    PRIMARY KEY (s_id, den_no, row_no)
+);
+
+-- 一括売上作成の作業データ
+CREATE TABLE w_uri (
+    s_id varchar(20) NOT NULL,
+    den_no varchar(10) NOT NULL,
+    row_no integer NOT NULL,
+    tok_cd varchar(10) NOT NULL,
+    hin_cd varchar(20) NOT NULL,
+    hin_nm varchar(100) NOT NULL,
+    suryo numeric(12, 2) NOT NULL,
+    tanka numeric(12, 2) NOT NULL,
+    kingaku numeric(12) NOT NULL,
+    PRIMARY KEY (s_id, den_no, row_no)
+);
+
+-- 売上（ヘッダ・明細）
+CREATE TABLE t_uri_h (
+    uri_no varchar(10) PRIMARY KEY,
+    syori_ymd varchar(8) NOT NULL,
+    tok_cd varchar(10) NOT NULL REFERENCES m_tok,
+    tan_cd varchar(10) NOT NULL,
+    zeinuki_gaku numeric(12) NOT NULL
+);
+
+CREATE TABLE t_uri_m (
+    uri_no varchar(10) NOT NULL REFERENCES t_uri_h,
+    row_no integer NOT NULL,
+    hin_cd varchar(20) NOT NULL,
+    hin_nm varchar(100) NOT NULL,
+    suryo numeric(12, 2) NOT NULL,
+    tanka numeric(12, 2) NOT NULL,
+    kingaku numeric(12) NOT NULL,
+    den_no varchar(10) NOT NULL,
+    hacyu_row_no integer NOT NULL,
+    PRIMARY KEY (uri_no, row_no)
+);
+
 -- 作業データのキー
 CREATE SEQUENCE seq_s_id;
--- 発注番号
+-- 発注番号・売上番号
 CREATE SEQUENCE seq_den_no START 100100;
+CREATE SEQUENCE seq_uri_no START 500000;

@@ -1,5 +1,5 @@
 -- 初期データ：この画面のすべての機能を使える設定と、数件の発注（読み込むたびに入れ直す）
-TRUNCATE m_code, m_message, m_tanto, m_auth, m_sir, m_tok, m_hin, m_soko, t_hacyu_h, t_hacyu_m, t_siire, w_import_h, w_import_m RESTART IDENTITY CASCADE;
+TRUNCATE m_code, m_message, m_tanto, m_auth, m_sir, m_tok, m_hin, m_soko, t_hacyu_h, t_hacyu_m, t_siire, w_import_h, w_import_m, w_sel, w_uri, t_uri_h, t_uri_m RESTART IDENTITY CASCADE;
 
 -- 画面設定（区分 99）
 INSERT INTO m_code (kbn, code, name, koumoku2) VALUES

@@ -9,7 +9,7 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 cd tests/bin/Debug/net48
 export MONO_IOMAP=all
 set +e
-xvfb-run -a -s "-screen 0 1400x900x24" mono "$runner" Tests.dll | tee xunit.out
+timeout 1800 xvfb-run -a -s "-screen 0 1400x900x24" mono "$runner" Tests.dll | tee xunit.out
 rc=${PIPESTATUS[0]}
 set -e
 # Total: N, Errors: E, Failed: F, Skipped: S を「N passed, N failed」の1行にする

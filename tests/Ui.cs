@@ -70,7 +70,16 @@ namespace Tests
                 messages.Add(dialog.Text);
             }
             Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : (f => f.DialogResult = DialogResult.OK);
-            answer(dialog);
+            try
+            {
+                answer(dialog);
+            }
+            catch (Exception e)
+            {
+                // 思っていないダイアログは閉じて、テストで分かるように残す
+                messages.Add("ERROR " + e.Message);
+                dialog.DialogResult = DialogResult.Cancel;
+            }
         }
 
         public static void run(Action action)

@@ -1,0 +1,84 @@
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+using Npgsql;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 一括売上作成：initValues の ikkatsu_s_id の作業データを一覧し、F1 で売上（ヘッダと明細）を作って作業データを消す
+    /// </summary>
+    public class BASV0210 : BaseEntryForm
+    {
+        private BaseGrid grdList;
+
+        private ScreenDef def;
+
+        public BASV0210()
+        {
+            Name = "BASV0210";
+            Text = "一括売上作成";
+            ClientSize = new Size(800, 400);
+            StartPosition = FormStartPosition.CenterParent;
+
+            grdList = new BaseGrid();
+            grdList.Name = "grdList";
+            grdList.Dock = DockStyle.Fill;
+
+            Panel footer = new Panel();
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 30;
+            BaseButton btnF01 = new BaseButton();
+            btnF01.Name = "btnF01";
+            btnF01.Text = "F1:売上作成";
+            btnF01.Size = new Size(100, 30);
+            btnF01.Click += delegate { run(create); };
+            BaseButton btnF12 = new BaseButton();
+            btnF12.Name = "btnF12";
+            btnF12.Text = "F12:閉じる";
+            btnF12.Size = new Size(100, 30);
+            btnF12.Location = new Point(695, 0);
+            btnF12.Click += delegate { Close(); };
+            footer.Controls.Add(btnF01);
+            footer.Controls.Add(btnF12);
+
+            Controls.Add(grdList);
+            Controls.Add(footer);
+            Load += delegate { run(load); };
+        }
+
+        private object getValue(string name)
+        {
+            return initValues.ContainsKey(name) ? initValues[name] : GlobalInf.getLoginString(name);
+        }
+
+        private void load()
+        {
+            def = new ScreenDef(Name);
+            grdList.setColumns(((XmlElement)def.getLists()[0]).SelectNodes("column"));
+            grdList.setRows(DbUtil.selectList(def.getScript("load_grdList"), initValues));
+        }
+
+        /// <summary>
+        /// 作業データから売上を作る
+        /// </summary>
+        private void create()
+        {
+            if (grdList.Rows.Count == 0)
+            {
+                return;
+            }
+            using (NpgsqlConnection conn = DbUtil.getConnection())
+            using (NpgsqlTransaction tran = conn.BeginTransaction())
+            {
+                using (NpgsqlCommand cmd = DbUtil.createCommand(def.getScript("createUri"), getValue, conn, tran))
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                tran.Commit();
+            }
+            MessageUtil.showMessage("HMSVCOMN_01");
+            DialogResult = DialogResult.OK;
+        }
+    }
+}
