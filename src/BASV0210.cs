@@ -28,19 +28,8 @@ namespace torrelio
             Panel footer = new Panel();
             footer.Dock = DockStyle.Bottom;
             footer.Height = 30;
-            BaseButton btnF01 = new BaseButton();
-            btnF01.Name = "btnF01";
-            btnF01.Text = "F1:売上作成";
-            btnF01.Size = new Size(100, 30);
-            btnF01.Click += delegate { run(create); };
-            BaseButton btnF12 = new BaseButton();
-            btnF12.Name = "btnF12";
-            btnF12.Text = "F12:閉じる";
-            btnF12.Size = new Size(100, 30);
-            btnF12.Location = new Point(695, 0);
-            btnF12.Click += delegate { Close(); };
-            footer.Controls.Add(btnF01);
-            footer.Controls.Add(btnF12);
+            addFooterButton(footer, "btnF01", "F1:売上作成", 0).Click += delegate { run(create); };
+            addFooterButton(footer, "btnF12", "F12:閉じる", 695).Click += delegate { Close(); };
 
             Controls.Add(grdList);
             Controls.Add(footer);

@@ -38,13 +38,7 @@ namespace torrelio
             Panel footer = new Panel();
             footer.Dock = DockStyle.Bottom;
             footer.Height = 30;
-            BaseButton btnF12 = new BaseButton();
-            btnF12.Name = "btnF12";
-            btnF12.Text = "F12:閉じる";
-            btnF12.Size = new Size(100, 30);
-            btnF12.Location = new Point(795, 0);
-            btnF12.Click += delegate { Close(); };
-            footer.Controls.Add(btnF12);
+            addFooterButton(footer, "btnF12", "F12:閉じる", 795).Click += delegate { Close(); };
 
             Controls.Add(grdList);
             Controls.Add(header);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace torrelio
@@ -42,6 +43,21 @@ namespace torrelio
             {
                 Dispatch(this, new DispatchEventArgs(paramAry));
             }
+        }
+
+        /// <summary>
+        /// 下の帯にファンクションキーのボタンを置く
+        /// </summary>
+        public static BaseButton addFooterButton(Control footer, string name, string text, int x)
+        {
+            BaseButton button = new BaseButton();
+            button.Name = name;
+            button.Text = text;
+            button.Location = new Point(x, 0);
+            button.Size = new Size(100, 30);
+            button.TabStop = false;
+            footer.Controls.Add(button);
+            return button;
         }
 
         public Control getControl(string name)

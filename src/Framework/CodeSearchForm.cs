@@ -36,14 +36,7 @@ namespace torrelio
             btnF10.Visible = false;
             btnF06.Location = new Point(105, 0);
             btnF12.Location = new Point(495, 0);
-            BaseButton btnOK = new BaseButton();
-            btnOK.Name = "btnOK";
-            btnOK.Text = "選択";
-            btnOK.Size = new Size(100, 30);
-            btnOK.Location = new Point(390, 0);
-            pnlfooter.Controls.Add(btnOK);
-
-            btnOK.Click += delegate { choose(); };
+            addFooterButton(pnlfooter, "btnOK", "選択", 390).Click += delegate { choose(); };
             grdList.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e)
             {
                 if (e.RowIndex >= 0)

@@ -93,13 +93,12 @@ namespace torrelio
             form.Text = "プレビュー：" + sheet.Name;
             form.ClientSize = new Size(800, 400);
             form.StartPosition = FormStartPosition.CenterScreen;
-            BaseButton btnF12 = new BaseButton();
-            btnF12.Name = "btnF12";
-            btnF12.Text = "F12:閉じる";
-            btnF12.Dock = DockStyle.Bottom;
-            btnF12.Click += delegate { form.Close(); };
+            Panel footer = new Panel();
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 30;
+            BaseForm.addFooterButton(footer, "btnF12", "F12:閉じる", 695).Click += delegate { form.Close(); };
             form.Controls.Add(grid);
-            form.Controls.Add(btnF12);
+            form.Controls.Add(footer);
             form.ShowDialog();
         }
     }

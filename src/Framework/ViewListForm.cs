@@ -47,12 +47,12 @@ namespace torrelio
             pnlfooter.Name = "pnlfooter";
             pnlfooter.Dock = DockStyle.Bottom;
             pnlfooter.Height = 30;
-            btnF01 = addFooterButton("btnF01", "F1:検索", 5);
-            btnF05 = addFooterButton("btnF05", "F5:詳細", 515);
-            btnF06 = addFooterButton("btnF06", "F6:クリア", 615);
-            btnF09 = addFooterButton("btnF09", "F9:全選択", 855);
-            btnF10 = addFooterButton("btnF10", "F10:全解除", 955);
-            btnF12 = addFooterButton("btnF12", "F12:閉じる", 1080);
+            btnF01 = addFooterButton(pnlfooter, "btnF01", "F1:検索", 5);
+            btnF05 = addFooterButton(pnlfooter, "btnF05", "F5:詳細", 515);
+            btnF06 = addFooterButton(pnlfooter, "btnF06", "F6:クリア", 615);
+            btnF09 = addFooterButton(pnlfooter, "btnF09", "F9:全選択", 855);
+            btnF10 = addFooterButton(pnlfooter, "btnF10", "F10:全解除", 955);
+            btnF12 = addFooterButton(pnlfooter, "btnF12", "F12:閉じる", 1080);
 
             Controls.Add(splitContainer1);
             Controls.Add(pnlfooter);
@@ -65,18 +65,6 @@ namespace torrelio
             btnF09.Click += delegate { run(delegate { logic.checkAll(true); }); };
             btnF10.Click += delegate { run(delegate { logic.checkAll(false); }); };
             btnF12.Click += delegate { Close(); };
-        }
-
-        private BaseButton addFooterButton(string name, string text, int x)
-        {
-            BaseButton button = new BaseButton();
-            button.Name = name;
-            button.Text = text;
-            button.Location = new Point(x, 0);
-            button.Size = new Size(100, 30);
-            button.TabStop = false;
-            pnlfooter.Controls.Add(button);
-            return button;
         }
     }
 }
