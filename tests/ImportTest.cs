@@ -51,9 +51,12 @@ namespace Tests
             return form;
         }
 
-        private static ArrayList select(string sql)
+        private static ArrayList select(string sql, string denNo = "", string nonyuYmd = "")
         {
-            return DbUtil.selectList(sql, new Hashtable());
+            Hashtable values = new Hashtable();
+            values["den_no"] = denNo;
+            values["nonyu_ymd"] = nonyuYmd;
+            return DbUtil.selectList(sql, values);
         }
 
         [Fact]
@@ -73,9 +76,16 @@ namespace Tests
                 Assert.Equal(2301m, order["zeinuki_gaku"]);
                 Assert.Equal(230m, order["zei_gaku"]);
                 Assert.Equal(2531m, order["zeikomi_gaku"]);
-                var lines = select("SELECT row_no, hin_nm, hacyu_su, tanka, kingaku, nonyu_ymd FROM t_hacyu_m WHERE den_no = '" + denNo + "' ORDER BY row_no").Cast<Hashtable>()
+                var lines = select("SELECT row_no, hin_nm, hacyu_su, tanka, kingaku FROM t_hacyu_m WHERE den_no = @den_no ORDER BY row_no", denNo).Cast<Hashtable>()
                     .Select(r => r["row_no"] + ":" + r["hin_nm"] + ":" + r["hacyu_su"] + ":" + r["tanka"] + ":" + r["kingaku"]).ToList();
                 Assert.Equal(new[] { "1:ボールペン 黒:10.00:100.00:1000", "2:緑茶 特売:3.00:333.00:1000", "3:見本品:2.00:150.00:301" }, lines);
+                // 納期は翌日以降の水曜日
+                System.DateTime wednesday = System.DateTime.Now.AddDays(1);
+                while (wednesday.DayOfWeek != System.DayOfWeek.Wednesday)
+                {
+                    wednesday = wednesday.AddDays(1);
+                }
+                Assert.Equal(3, select("SELECT 1 FROM t_hacyu_m WHERE den_no = @den_no AND nonyu_ymd = @nonyu_ymd", denNo, wednesday.ToString("yyyyMMdd")).Count);
                 Assert.Empty(select("SELECT 1 FROM w_import_m UNION ALL SELECT 1 FROM w_import_h"));
                 Ui.run(() =>
                 {

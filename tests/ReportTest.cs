@@ -19,7 +19,9 @@ namespace Tests
 
         private static string printYmd(string denNo)
         {
-            return DbUtil.getDbString(DbUtil.selectRow("SELECT print_ymd FROM t_hacyu_h WHERE den_no = '" + denNo + "'", new Hashtable())["print_ymd"]);
+            Hashtable values = new Hashtable();
+            values["den_no"] = denNo;
+            return DbUtil.getDbString(DbUtil.selectRow("SELECT print_ymd FROM t_hacyu_h WHERE den_no = @den_no", values)["print_ymd"]);
         }
 
         private static BASV0440 openChecked(string hanName, params int[] rows)

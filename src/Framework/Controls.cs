@@ -277,12 +277,6 @@ namespace torrelio
         public bool StaticMode { get; set; }
         public bool StrictMode { get; set; }
 
-        public BaseComboBox()
-        {
-            // 一覧のコードだけを選ぶ
-            DropDownStyle = ComboBoxStyle.DropDownList;
-        }
-
         /// <summary>
         /// CodeKbn の一覧を入れる（先頭は空）
         /// </summary>
@@ -291,6 +285,8 @@ namespace torrelio
             ArrayList items = new ArrayList();
             items.Add(new CodeItem { code = "", name = "" });
             items.AddRange(CodeItem.getItems(CodeKbn, ""));
+            // 一覧のコードだけを選ぶ
+            DropDownStyle = ComboBoxStyle.DropDownList;
             DisplayMember = "name";
             ValueMember = "code";
             DataSource = items;
