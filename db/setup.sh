@@ -5,7 +5,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 version=$(ls /etc/postgresql | sort -n | tail -1)
 pg_ctlcluster "$version" main start >/dev/null 2>&1 || true
-until pg_isready -q -h localhost; do sleep 1; done
+for i in $(seq 60); do pg_isready -q -h localhost && break; sleep 1; done
+pg_isready -q -h localhost
 admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -q -tA -c \"$1\""; }
 [ "$(admin "SELECT 1 FROM pg_roles WHERE rolname = 'torrelio'")" = 1 ] || admin "CREATE ROLE torrelio LOGIN PASSWORD 'torrelio'"
 if [ "${1:-}" = --reset ]; then
