@@ -210,11 +210,6 @@ namespace torrelio
             loginInfo = row;
         }
 
-        public static bool hasLoginString(string key)
-        {
-            return loginInfo.ContainsKey(key);
-        }
-
         public static string getLoginString(string key)
         {
             return DbUtil.getDbString(loginInfo[key]);
