@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using System.Xml;
 using Npgsql;
 
 namespace torrelio
@@ -25,9 +24,7 @@ namespace torrelio
             grdList.Name = "grdList";
             grdList.Dock = DockStyle.Fill;
 
-            Panel footer = new Panel();
-            footer.Dock = DockStyle.Bottom;
-            footer.Height = 30;
+            Panel footer = BaseForm.createFooter();
             addFooterButton(footer, "btnF01", "F1:売上作成", 0).Click += delegate { run(create); };
             addFooterButton(footer, "btnF12", "F12:閉じる", 695).Click += delegate { Close(); };
 
@@ -44,7 +41,7 @@ namespace torrelio
         private void load()
         {
             def = new ScreenDef(Name);
-            grdList.setColumns(((XmlElement)def.getLists()[0]).SelectNodes("column"));
+            grdList.setColumns(def.getColumns(0));
             grdList.setRows(DbUtil.selectList(def.getScript("load_grdList"), initValues));
         }
 

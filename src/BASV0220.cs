@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Xml;
 
 using Util;
 namespace torrelio
@@ -35,9 +34,7 @@ namespace torrelio
             grdList.Name = "grdList";
             grdList.Dock = DockStyle.Fill;
 
-            Panel footer = new Panel();
-            footer.Dock = DockStyle.Bottom;
-            footer.Height = 30;
+            Panel footer = BaseForm.createFooter();
             addFooterButton(footer, "btnF12", "F12:閉じる", 795).Click += delegate { Close(); };
 
             Controls.Add(grdList);
@@ -80,7 +77,7 @@ namespace torrelio
                     ((BaseTextBox)getControl((string)entry.Key)).Value = DbUtil.getDbString(entry.Value);
                 }
             }
-            grdList.setColumns(((XmlElement)def.getLists()[0]).SelectNodes("column"));
+            grdList.setColumns(def.getColumns(0));
             grdList.setRows(DbUtil.selectList(def.getScript("load_grdList"), initValues));
         }
     }

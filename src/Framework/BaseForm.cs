@@ -46,6 +46,18 @@ namespace torrelio
         }
 
         /// <summary>
+        /// ファンクションキーの帯（画面の下）
+        /// </summary>
+        public static Panel createFooter()
+        {
+            Panel footer = new Panel();
+            footer.Name = "pnlfooter";
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 30;
+            return footer;
+        }
+
+        /// <summary>
         /// 下の帯にファンクションキーのボタンを置く
         /// </summary>
         public static BaseButton addFooterButton(Control footer, string name, string text, int x)

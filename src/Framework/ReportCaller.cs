@@ -37,13 +37,13 @@ namespace torrelio
                 IXLWorksheet sheet = book.Worksheets.Add(sheetName);
                 sheet.Cell(1, 1).Value = args[5];
                 int rowNo = 2;
-                foreach (XmlElement col in ((XmlElement)def.getLists()[0]).SelectNodes("column"))
+                foreach (XmlElement col in def.getColumns(0))
                 {
                     sheet.Cell(++rowNo, 1).Value = col.GetAttribute("title");
                     sheet.Cell(rowNo, 2).SetValue(DbUtil.getDbString(header[col.GetAttribute("id")]));
                 }
                 rowNo++;
-                XmlNodeList lineCols = ((XmlElement)def.getLists()[1]).SelectNodes("column");
+                XmlNodeList lineCols = def.getColumns(1);
                 for (int i = 0; i < lineCols.Count; i++)
                 {
                     sheet.Cell(rowNo + 1, i + 1).Value = ((XmlElement)lineCols[i]).GetAttribute("title");
@@ -93,9 +93,7 @@ namespace torrelio
             form.Text = "プレビュー：" + sheet.Name;
             form.ClientSize = new Size(800, 400);
             form.StartPosition = FormStartPosition.CenterScreen;
-            Panel footer = new Panel();
-            footer.Dock = DockStyle.Bottom;
-            footer.Height = 30;
+            Panel footer = BaseForm.createFooter();
             BaseForm.addFooterButton(footer, "btnF12", "F12:閉じる", 695).Click += delegate { form.Close(); };
             form.Controls.Add(grid);
             form.Controls.Add(footer);

@@ -24,6 +24,14 @@ namespace torrelio
             return doc.SelectNodes("/screen/list");
         }
 
+        /// <summary>
+        /// listIndex 番目の一覧の column
+        /// </summary>
+        public XmlNodeList getColumns(int listIndex)
+        {
+            return ((XmlElement)getLists()[listIndex]).SelectNodes("column");
+        }
+
         public string getScript(string scriptId)
         {
             XmlNode node = doc.SelectSingleNode("/screen/script[@id='" + scriptId + "']");

@@ -43,10 +43,7 @@ namespace torrelio
             splitContainer1.FixedPanel = FixedPanel.Panel1;
             splitContainer1.Panel2.Controls.Add(splitContainer2);
 
-            pnlfooter = new Panel();
-            pnlfooter.Name = "pnlfooter";
-            pnlfooter.Dock = DockStyle.Bottom;
-            pnlfooter.Height = 30;
+            pnlfooter = createFooter();
             btnF01 = addFooterButton(pnlfooter, "btnF01", "F1:検索", 5);
             btnF05 = addFooterButton(pnlfooter, "btnF05", "F5:詳細", 515);
             btnF06 = addFooterButton(pnlfooter, "btnF06", "F6:クリア", 615);
