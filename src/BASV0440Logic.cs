@@ -1114,6 +1114,7 @@ namespace torrelio
 
                     string filename = "";
                     string oneFileNameAdvance = string.Empty;
+                    bool printed = true;
 
                     // Preview指定 or プリンタ名なしの場合はプレビュー
                     if (!string.IsNullOrEmpty(getNullString(outputInfo["koumoku10"])))
@@ -1166,9 +1167,9 @@ namespace torrelio
                             // 印刷登録
                             if (!ReportCaller.outputReport(oneFileNameAdvance, previewFlag, args, false))
                             {
-                                // A failed output skips the remaining reports for this document
-                                // but still continues with the print-date update and the next
-                                // document.
+                                // A failed output skips the remaining reports and the print-date
+                                // update for this document, and continues with the next document.
+                                printed = false;
                                 break;
                             }
 
@@ -1179,7 +1180,7 @@ namespace torrelio
                         }
                     }
 
-                    if (sirPrintMng)
+                    if (sirPrintMng && printed)
                     {
                         // 印刷日、IDを更新する
                         setSessionLocalString("w_den_no", denNo);

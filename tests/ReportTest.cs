@@ -101,6 +101,23 @@ namespace Tests
             });
             Assert.False(File.Exists(book));
             Assert.Equal("", printYmd("100001"));
+
+            // 帳票の一つが出力できない伝票は、印刷済みにしない
+            try
+            {
+                Ui.execute("DELETE FROM m_code WHERE kbn = '92' AND code = 'HACYU01'");
+                form = openChecked("1", 0);
+                Ui.run(() =>
+                {
+                    Ui.pressKey(form, Keys.F2);
+                    form.Close();
+                });
+                Assert.Equal("", printYmd("100001"));
+            }
+            finally
+            {
+                Ui.resetDatabase();
+            }
         }
     }
 }
